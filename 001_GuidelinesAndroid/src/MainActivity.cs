@@ -54,7 +54,7 @@ namespace GuidelinesAndroid
 
         TextView tv;
 
-        string url = "https://screening.health-guidelines.example/api/guidelines/app/1";
+        string url = System.Environment.GetEnvironmentVariable("GUIDELINES_URL") ?? "https://screening.health-guidelines.example/api/guidelines/app/1";
 
         ProgressBar progressBar;
 

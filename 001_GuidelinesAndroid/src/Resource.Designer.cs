@@ -581,6 +581,9 @@ namespace GuidelinesAndroid {
 			// aapt resource value: 2131099655
 			public const int yellow = 2131099655;
 			
+			// aapt resource value: 2131099698
+			public const int cc_abcolour = 2131099698;
+			
 			static Color() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1189,6 +1192,9 @@ namespace GuidelinesAndroid {
 			// aapt resource value: 2130837657
 			public const int wordmark = 2130837657;
 			
+			// aapt resource value: 2130837658
+			public const int divider = 2130837658;
+			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1469,6 +1475,69 @@ namespace GuidelinesAndroid {
 			// aapt resource value: 2130968576
 			public const int wrap_content = 2130968576;
 			
+			// aapt resource value: 2130968666
+			public const int actionBarShare = 2130968666;
+			
+			// aapt resource value: 2130968667
+			public const int actionBarShareLbl = 2130968667;
+			
+			// aapt resource value: 2130968668
+			public const int buttonDiscard = 2130968668;
+			
+			// aapt resource value: 2130968669
+			public const int buttonDone = 2130968669;
+			
+			// aapt resource value: 2130968670
+			public const int engButton = 2130968670;
+			
+			// aapt resource value: 2130968671
+			public const int englishButton = 2130968671;
+			
+			// aapt resource value: 2130968672
+			public const int feedbackMenuItem = 2130968672;
+			
+			// aapt resource value: 2130968673
+			public const int frButton = 2130968673;
+			
+			// aapt resource value: 2130968674
+			public const int frenchButton = 2130968674;
+			
+			// aapt resource value: 2130968675
+			public const int headerText = 2130968675;
+			
+			// aapt resource value: 2130968676
+			public const int home_menu = 2130968676;
+			
+			// aapt resource value: 2130968677
+			public const int homeScreenListView = 2130968677;
+			
+			// aapt resource value: 2130968678
+			public const int listChildTV = 2130968678;
+			
+			// aapt resource value: 2130968679
+			public const int listParentTV = 2130968679;
+			
+			// aapt resource value: 2130968680
+			public const int progressBarProgressBar = 2130968680;
+			
+			// aapt resource value: 2130968681
+			public const int radEmail = 2130968681;
+			
+			// aapt resource value: 2130968682
+			public const int radPhone = 2130968682;
+			
+			// aapt resource value: 2130968683
+			public const int share_menu = 2130968683;
+			
+			// aapt resource value: 2130968684
+			public const int textView1 = 2130968684;
+			
+			// aapt resource value: 2130968685
+			public const int textViewResults = 2130968685;
+			
+			// aapt resource value: 2130968686
+			public const int titleTextView = 2130968686;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1609,6 +1678,33 @@ namespace GuidelinesAndroid {
 			// aapt resource value: 2130903076
 			public const int webViewLayout = 2130903076;
 			
+			// aapt resource value: 2130903077
+			public const int CustomTextView = 2130903077;
+			
+			// aapt resource value: 2130903078
+			public const int expandable = 2130903078;
+			
+			// aapt resource value: 2130903079
+			public const int expandablechild = 2130903079;
+			
+			// aapt resource value: 2130903080
+			public const int expandableparent = 2130903080;
+			
+			// aapt resource value: 2130903081
+			public const int feedbackLayout = 2130903081;
+			
+			// aapt resource value: 2130903082
+			public const int languagedialog = 2130903082;
+			
+			// aapt resource value: 2130903083
+			public const int layout_ActionBarLang = 2130903083;
+			
+			// aapt resource value: 2130903084
+			public const int layout_HomeScreen = 2130903084;
+			
+			// aapt resource value: 2130903085
+			public const int layout_languageSwitcher = 2130903085;
+			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1621,6 +1717,12 @@ namespace GuidelinesAndroid {
 			
 			// aapt resource value: 2131427328
 			public const int menu = 2131427328;
+			
+			// aapt resource value: 2131427329
+			public const int layout_ActionBarItems = 2131427329;
+			
+			// aapt resource value: 2131427330
+			public const int pdflist = 2131427330;
 			
 			static Menu() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1781,6 +1883,156 @@ namespace GuidelinesAndroid {
 			
 			// aapt resource value: 2131296276
 			public const int viewPdf_fr = 2131296276;
+			
+			// aapt resource value: 2131296306
+			public const int add_to_favourites = 2131296306;
+			
+			// aapt resource value: 2131296307
+			public const int add_to_favourites_eng = 2131296307;
+			
+			// aapt resource value: 2131296308
+			public const int added = 2131296308;
+			
+			// aapt resource value: 2131296309
+			public const int added_fr = 2131296309;
+			
+			// aapt resource value: 2131296310
+			public const int addFavouriteEN = 2131296310;
+			
+			// aapt resource value: 2131296311
+			public const int addFavouriteFR = 2131296311;
+			
+			// aapt resource value: 2131296312
+			public const int cancelEN = 2131296312;
+			
+			// aapt resource value: 2131296313
+			public const int cancelFR = 2131296313;
+			
+			// aapt resource value: 2131296314
+			public const int duplicate = 2131296314;
+			
+			// aapt resource value: 2131296315
+			public const int duplicate_eng = 2131296315;
+			
+			// aapt resource value: 2131296316
+			public const int emailEmailSubjectEN = 2131296316;
+			
+			// aapt resource value: 2131296317
+			public const int emailEmailSubjectFR = 2131296317;
+			
+			// aapt resource value: 2131296318
+			public const int emailEN = 2131296318;
+			
+			// aapt resource value: 2131296319
+			public const int emailFR = 2131296319;
+			
+			// aapt resource value: 2131296320
+			public const int favouritesTitle_eng = 2131296320;
+			
+			// aapt resource value: 2131296321
+			public const int favouritesTitle_fr = 2131296321;
+			
+			// aapt resource value: 2131296322
+			public const int feedbackPhoneNumber = 2131296322;
+			
+			// aapt resource value: 2131296323
+			public const int missingInfoEmailEN = 2131296323;
+			
+			// aapt resource value: 2131296324
+			public const int missingInfoEmailFR = 2131296324;
+			
+			// aapt resource value: 2131296325
+			public const int missingInfoFeedbackTopicEN = 2131296325;
+			
+			// aapt resource value: 2131296326
+			public const int missingInfoFeedbackTopicFR = 2131296326;
+			
+			// aapt resource value: 2131296327
+			public const int missingInfoNextStep = 2131296327;
+			
+			// aapt resource value: 2131296328
+			public const int missingInfoPhoneEN = 2131296328;
+			
+			// aapt resource value: 2131296329
+			public const int missingInfoPhoneFR = 2131296329;
+			
+			// aapt resource value: 2131296330
+			public const int noFavouritesEN = 2131296330;
+			
+			// aapt resource value: 2131296331
+			public const int noFavouritesFR = 2131296331;
+			
+			// aapt resource value: 2131296332
+			public const int offline = 2131296332;
+			
+			// aapt resource value: 2131296333
+			public const int offline_fr = 2131296333;
+			
+			// aapt resource value: 2131296334
+			public const int prefDiscard = 2131296334;
+			
+			// aapt resource value: 2131296335
+			public const int remove = 2131296335;
+			
+			// aapt resource value: 2131296336
+			public const int remove_eng = 2131296336;
+			
+			// aapt resource value: 2131296337
+			public const int removed = 2131296337;
+			
+			// aapt resource value: 2131296338
+			public const int removed_fr = 2131296338;
+			
+			// aapt resource value: 2131296339
+			public const int removeFavouriteEN = 2131296339;
+			
+			// aapt resource value: 2131296340
+			public const int removeFavouriteFR = 2131296340;
+			
+			// aapt resource value: 2131296341
+			public const int resources_Email_eng = 2131296341;
+			
+			// aapt resource value: 2131296342
+			public const int resources_Email_fr = 2131296342;
+			
+			// aapt resource value: 2131296343
+			public const int resources_Share_eng = 2131296343;
+			
+			// aapt resource value: 2131296344
+			public const int resources_Share_fr = 2131296344;
+			
+			// aapt resource value: 2131296345
+			public const int sendType = 2131296345;
+			
+			// aapt resource value: 2131296346
+			public const int sendType_fr = 2131296346;
+			
+			// aapt resource value: 2131296347
+			public const int share_document = 2131296347;
+			
+			// aapt resource value: 2131296348
+			public const int share_document_eng = 2131296348;
+			
+			// aapt resource value: 2131296349
+			public const int share_this = 2131296349;
+			
+			// aapt resource value: 2131296350
+			public const int toastNotFavouriteEN = 2131296350;
+			
+			// aapt resource value: 2131296351
+			public const int toastNotFavouriteFR = 2131296351;
+			
+			// aapt resource value: 2131296352
+			public const int view_document = 2131296352;
+			
+			// aapt resource value: 2131296353
+			public const int view_document_eng = 2131296353;
+			
+			// aapt resource value: 2131296354
+			public const int viewEN = 2131296354;
+			
+			// aapt resource value: 2131296355
+			public const int viewFR = 2131296355;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
