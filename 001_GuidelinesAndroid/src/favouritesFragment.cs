@@ -212,9 +212,9 @@ namespace GuidelinesAndroid
 				// get pdfs
 				var favourites = prefs.GetString ("favourites", string.Empty);
 				var favouritesSplit = favourites.Split ('|');
-				// Removes every entry matching the title, so duplicates go too. The empty leading
-				// part survives and keeps the leading '|' below.
-				var filteredList = favouritesSplit.Where(x => x.ToString() != pdfTitle).ToArray();
+				// Removes every entry matching the title, so duplicates go too. Empty parts go as
+				// well, since each kept title gets its own leading '|' below.
+				var filteredList = favouritesSplit.Where(x => x.ToString() != pdfTitle && x != string.Empty).ToArray();
 				string joined = string.Empty;
 				for (int i = 0; i < filteredList.Length; i++) {
 					// For example, "a" and "b" join to "|a|b". The parts are read back by
