@@ -27,7 +27,6 @@ namespace Android.App
         internal View CustomView;
         internal readonly List<Support.V4.App.Fragment> Fragments = new List<Support.V4.App.Fragment>();
         internal bool Resumed;
-        internal Bundle SavedState;
 
         public Activity()
         {
@@ -71,7 +70,7 @@ namespace Android.App
             foreach (var fragment in Fragments.ToList()) fragment.OnPause();
             OnPause();
             Resumed = false;
-            OnSaveInstanceState(SavedState = new Bundle());
+            OnSaveInstanceState(new Bundle());
         }
     }
 

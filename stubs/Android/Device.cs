@@ -150,8 +150,6 @@ namespace AndroidHost
             }
         }
 
-        public override void Send(SendOrPostCallback d, object state) => d(state);
-
         public override SynchronizationContext CreateCopy() => this;
 
         public override void OperationStarted() => Interlocked.Increment(ref operations);
