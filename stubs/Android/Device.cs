@@ -139,7 +139,7 @@ namespace AndroidHost
         readonly Queue<(SendOrPostCallback, object)> queue = new Queue<(SendOrPostCallback, object)>();
         int operations;
 
-        public static TimeSpan Timeout = TimeSpan.FromSeconds(60);
+        static readonly TimeSpan Timeout = TimeSpan.FromSeconds(60);
 
         public override void Post(SendOrPostCallback d, object state)
         {

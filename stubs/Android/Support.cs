@@ -91,7 +91,6 @@ namespace Android.Support.V4.View
     /// <summary>Shows one page at a time; a page's fragment view is made when the page is first shown.</summary>
     public class ViewPager : ViewGroup
     {
-        readonly Dictionary<int, Android.Views.View> pages = new Dictionary<int, Android.Views.View>();
         FragmentPagerAdapter adapter;
         IOnPageChangeListener listener;
         int current;
@@ -111,7 +110,6 @@ namespace Android.Support.V4.View
             set
             {
                 adapter = value;
-                pages.Clear();
                 Show(0);
             }
         }
@@ -133,12 +131,10 @@ namespace Android.Support.V4.View
         void Show(int position)
         {
             current = position;
-            if (!pages.TryGetValue(position, out var page))
-            {
-                pages[position] = page = adapter.Fragment(position).Attach((Activity)Context, this);
-            }
+            var fragment = adapter.Fragment(position);
+            if (fragment.Activity == null) fragment.Attach((Activity)Context, this);
             RemoveAllViews();
-            AddView(page);
+            AddView(fragment.View);
         }
     }
 }
