@@ -15,9 +15,9 @@ namespace GuidelinesAndroid
 		static GoogleAnalytics.Core.PlatformInfoProvider platformInfo = new GoogleAnalytics.Core.PlatformInfoProvider();
 
 		/// <summary>
-		/// A default Guid is all zeros, so every install reports the same client id.
+		/// A new client id, kept in the preferences on first use so each install reports its own.
 		/// </summary>
-		static string trackerId = new Guid().ToString();
+		static string trackerId = Guid.NewGuid().ToString();
 
 		static string analyticsId = "UA-XXXXXXXX-X";
 
@@ -44,7 +44,12 @@ namespace GuidelinesAndroid
 		{
 			if (tracker == null)
 			{
-				platformInfo.AnonymousClientId = trackerId;
+				var prefs = Android.Preferences.PreferenceManager.GetDefaultSharedPreferences(context);
+				if (prefs.GetString("trackerId", string.Empty).Length == 0)
+				{
+					prefs.Edit().PutString("trackerId", trackerId).Commit();
+				}
+				platformInfo.AnonymousClientId = prefs.GetString("trackerId", trackerId);
 				platformInfo.UserAgent = Java.Lang.JavaSystem.GetProperty("http.agent");
 				tracker = new GoogleAnalytics.Core.Tracker(analyticsId, platformInfo, GoogleAnalytics.Core.GAServiceManager.Current);
 				tracker.AppName = "Cancer Screening";

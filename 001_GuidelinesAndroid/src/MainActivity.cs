@@ -193,7 +193,7 @@ namespace GuidelinesAndroid
         /// Update runs only after jsonData has finished parsing, because it reads the parsed
         /// guidelines. The progress bar stays visible until then.
         /// </summary>
-        private async void parseJson(string contents)
+        private async Task parseJson(string contents)
         {
 			await jsonData.parseJson(contents);
 
@@ -209,16 +209,22 @@ namespace GuidelinesAndroid
 
 		/// <summary>
 		/// Fetches the guideline JSON once per activity creation; OnCreate only calls this while
-		/// the list is empty. An HTTP failure surfaces from the awaited call inside an async void
-		/// method and is not caught here.
+		/// the list is empty. A failed download or parse is logged and the list stays empty; the
+		/// next creation of the activity tries again.
 		/// </summary>
 		private async void retrieveJson()
         {
-
-			HttpClient client = new HttpClient();
-			Task<string> response = client.GetStringAsync(this.url);
-			string contents = await response;
-			parseJson(contents);
+			try
+			{
+				HttpClient client = new HttpClient();
+				Task<string> response = client.GetStringAsync(this.url);
+				string contents = await response;
+				await parseJson(contents);
+			}
+			catch (Exception e)
+			{
+				Log.Error("Retrieve", e.Message);
+			}
         }
 
         protected override void OnSaveInstanceState(Bundle outState)
@@ -279,13 +285,13 @@ namespace GuidelinesAndroid
 
                     englishButton.Click += (object sender, EventArgs e) =>
                     {
-                        dialog.Hide();
+                        dialog.Dismiss();
                         this.refreshContent((int)Language.English);
                     };
 
                     frenchButton.Click += (object sender, EventArgs e) =>
                     {
-                        dialog.Hide();
+                        dialog.Dismiss();
                         this.refreshContent((int)Language.French);
                     };
                     break;
@@ -306,8 +312,7 @@ namespace GuidelinesAndroid
 						if (indexSubject > -1)
 						{
 							// Everything after "?subject=" is kept, and the body is split off at
-							// "&body=". When "&body=" is absent, the subject stays percent-encoded
-							// and the body stays empty.
+							// "&body=". When "&body=" is absent, the body stays empty.
 							subject =  mail.Substring(indexSubject);
 							subject = subject.Replace(subjectHeader, string.Empty);
 
@@ -317,12 +322,12 @@ namespace GuidelinesAndroid
 							{
 								body = subject.Substring(indexBody + bodyHeader.Length);
 								subject = subject.Substring(0, indexBody);
-								subject = Uri.UnescapeDataString(subject);
 								// Encoded CRLF pairs become HTML breaks before unescaping, so
 								// Html.FromHtml below renders them as paragraph gaps.
 								body = body.Replace("%0D%0A", "<br /><br />");
 								body = Uri.UnescapeDataString(body);
 							}
+							subject = Uri.UnescapeDataString(subject);
 						}
 
                     

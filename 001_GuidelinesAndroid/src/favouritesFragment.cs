@@ -27,6 +27,10 @@ namespace GuidelinesAndroid
 		private int lvPosition;
 		private int lang;
 
+		public favouritesFragment ()
+		{
+		}
+
 		public favouritesFragment (Context context, int lang)
 		{
 			this.context = context;
@@ -36,6 +40,18 @@ namespace GuidelinesAndroid
 		public override void OnCreate (Bundle savedInstanceState)
 		{
 			base.OnCreate (savedInstanceState);
+			// The system restores the fragment through the constructor without arguments, so the
+			// context and language come back from the activity and the saved state.
+			if (savedInstanceState != null) {
+				context = Activity;
+				lang = savedInstanceState.GetInt ("lang");
+			}
+		}
+
+		public override void OnSaveInstanceState (Bundle outState)
+		{
+			base.OnSaveInstanceState (outState);
+			outState.PutInt ("lang", lang);
 		}
 
 		public override void OnPause ()
@@ -133,7 +149,7 @@ namespace GuidelinesAndroid
 			var pdfAtPosition = dialogAdapter.getItem (e.Position);
 			var filename = pdfAtPosition.Filename;
 			var pdfTitle = pdfAtPosition.TextTitle;
-			dialog.Hide ();
+			dialog.Dismiss ();
 			int position = e.Position;
 			switch (position) {
 			case 0:

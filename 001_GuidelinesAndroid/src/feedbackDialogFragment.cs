@@ -26,6 +26,10 @@ namespace GuidelinesAndroid
 		string email;
 		string phoneNumber;
 
+		public feedbackDialogFragment()
+		{
+		}
+
 		public feedbackDialogFragment(string title, int language, string email, string phoneNumber)
 		{
 			this.title = title;
@@ -37,6 +41,24 @@ namespace GuidelinesAndroid
 		public override void OnCreate(Bundle savedInstanceState)
 		{
 			base.OnCreate(savedInstanceState);
+			// The system restores the dialog through the constructor without arguments, so the
+			// caller's values come back from the saved state.
+			if (savedInstanceState != null)
+			{
+				title = savedInstanceState.GetString("title");
+				language = savedInstanceState.GetInt("language");
+				email = savedInstanceState.GetString("email");
+				phoneNumber = savedInstanceState.GetString("phoneNumber");
+			}
+		}
+
+		public override void OnSaveInstanceState(Bundle outState)
+		{
+			base.OnSaveInstanceState(outState);
+			outState.PutString("title", title);
+			outState.PutInt("language", language);
+			outState.PutString("email", email);
+			outState.PutString("phoneNumber", phoneNumber);
 		}
 
 		public override Dialog OnCreateDialog(Bundle savedInstanceState)

@@ -166,7 +166,7 @@ namespace GuidelinesAndroid
 			string pdfName = pdfItem.Filename;
 
 			string title = pdfItem.TextTitle;
-			dialog.Hide();
+			dialog.Dismiss();
 			int choice = e.Position;
 
 			switch(choice){
@@ -299,11 +299,11 @@ namespace GuidelinesAndroid
 				Button btnEN = view.FindViewById<Button>(Resource.Id.engButton);
 				Button btnFR = view.FindViewById<Button>(Resource.Id.frButton);
 				btnEN.Click += (sender, e) => {
-					dialog.Hide();
+					dialog.Dismiss();
 					btnClicked(1);
 				};
 				btnFR.Click += (sender, e) => {
-					dialog.Hide();
+					dialog.Dismiss();
 					btnClicked(2);
 				};
 				break;
@@ -327,12 +327,12 @@ namespace GuidelinesAndroid
 						if (bodyPos > -1) {
 							body = subject.Substring (bodyPos + 6);
 							subject = subject.Substring (0, bodyPos);
-							subject = Uri.UnescapeDataString (subject);
 							// Encoded line breaks become HTML breaks before unescaping, because
 							// Html.FromHtml would collapse plain newlines.
 							body = body.Replace ("%0D%0A", "<br /><br />");
 							body = Uri.UnescapeDataString (body);
 						}
+						subject = Uri.UnescapeDataString (subject);
 					}
 					shareIntent.SetType ("message/rfc822");
 					shareIntent.PutExtra (Intent.ExtraSubject, subject);

@@ -54,14 +54,13 @@ namespace GuidelinesPCL
         }
         
         /// <summary>
-        /// Only the presence of the id is checked, not the stored flag, so an id registered with
-        /// false still reports true.
+        /// Gives the stored flag, and false for an id that was never registered.
         /// </summary>
         public static bool hasDropDown(int id)
         {
             if (sectionHasDropdown.ContainsKey(id))
             {
-                return true;
+                return sectionHasDropdown[id];
             }
             else return false;
         }

@@ -29,14 +29,23 @@ namespace GuidelinesPCL
 
 		public static async Task parseJson(string result)
 		{
-            // The flag is set before parsing, so a failed parse still blocks any later call from
-            // trying again.
+            // The flag is set before parsing, so a call made while one is running does nothing. Text
+            // that does not deserialize clears it again, so a later call can try once more.
             if (!hasData)
             {
                 hasData = true;
                 // Deserializing runs on a background task so a large payload does not hold up the
                 // calling thread.
-                var guidelineList = await Task.Run(() => JsonConvert.DeserializeObject<List<Guidelines>>(result));
+                List<Guidelines> guidelineList;
+                try
+                {
+                    guidelineList = await Task.Run(() => JsonConvert.DeserializeObject<List<Guidelines>>(result));
+                }
+                catch (JsonException)
+                {
+                    hasData = false;
+                    throw;
+                }
                 jsonData.addGuidelines(guidelineList);
                 foreach (var guideline in guidelineList)
                 {
@@ -46,7 +55,7 @@ namespace GuidelinesPCL
                         // Only sections with home items are registered. A guideline with two such
                         // sections throws on the second, because setHomeItems allows one entry per
                         // guideline.
-                        if (section.HomeItems.Count > 0)
+                        if (section.HomeItems != null && section.HomeItems.Count > 0)
                         {
                             jsonData.setHomeItems(guideline.GuidelineId, section.HomeItems);
                         }

@@ -71,6 +71,7 @@ namespace Android.App
             OnPause();
             Resumed = false;
             OnSaveInstanceState(new Bundle());
+            foreach (var fragment in Fragments.ToList()) fragment.OnSaveInstanceState(new Bundle());
         }
     }
 

@@ -25,6 +25,8 @@ namespace Android.OS
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
         public void PutInt(string key, int value) => values[key] = value;
+        public void PutString(string key, string value) => values[key] = value;
+        public string GetString(string key) => Get(key) as string;
         public int GetInt(string key) => values.TryGetValue(key, out var v) && v is int i ? i : 0;
         public object Get(string key) => values.TryGetValue(key, out var v) ? v : null;
         public ICollection<string> KeySet() => values.Keys;
@@ -57,6 +59,12 @@ namespace Android.Util
         public static int Info(string tag, string msg)
         {
             Console.Error.WriteLine("I/" + tag + ": " + msg);
+            return 0;
+        }
+
+        public static int Error(string tag, string msg)
+        {
+            Console.Error.WriteLine("E/" + tag + ": " + msg);
             return 0;
         }
     }

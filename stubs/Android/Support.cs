@@ -20,6 +20,7 @@ namespace Android.Support.V4.App
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
         public virtual void OnResume() { }
         public virtual void OnPause() { }
+        public virtual void OnSaveInstanceState(Bundle outState) { }
 
         public string GetString(int resId) => Activity.GetString(resId);
         public string GetText(int resId) => Activity.GetText(resId);

@@ -154,10 +154,12 @@ namespace Guidelines.Tests
         }
 
         [Fact]
-        public void DropDownFlagsCountPresenceAndHomeItemsByLanguage()
+        public void DropDownFlagsGiveTheStoredValueAndHomeItemsByLanguage()
         {
             Dictionaries.setHasDropDown(7701, false);
-            Assert.True(Dictionaries.hasDropDown(7701));
+            Dictionaries.setHasDropDown(7703, true);
+            Assert.False(Dictionaries.hasDropDown(7701));
+            Assert.True(Dictionaries.hasDropDown(7703));
             Assert.False(Dictionaries.hasDropDown(7702));
             Assert.Throws<ArgumentException>(() => Dictionaries.setHasDropDown(7701, true));
 

@@ -119,7 +119,7 @@ namespace Guidelines.Tests
         }
 
         [Fact]
-        public void ShareItemDecodesTheMailtoAndKeepsASubjectWithoutBodyEncoded()
+        public void ShareItemDecodesTheMailtoWithOrWithoutABody()
         {
             OpenDocuments();
             App.Do("menu share_menu");
@@ -135,7 +135,7 @@ namespace Guidelines.Tests
             });
             OpenSection("9101");
             App.Do("menu share_menu");
-            Assert.Equal("No%20body", App.Sent.Extra(Intent.ExtraSubject));
+            Assert.Equal("No body", App.Sent.Extra(Intent.ExtraSubject));
             Assert.Equal(string.Empty, App.Sent.Extra(Intent.ExtraText));
         }
     }

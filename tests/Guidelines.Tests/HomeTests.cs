@@ -1,6 +1,8 @@
+using System;
 using System.Linq;
 using Android.Content;
 using AndroidHost;
+using DeviceLauncher;
 using GuidelinesAndroid;
 using Xunit;
 
@@ -25,6 +27,24 @@ namespace Guidelines.Tests
             screen = App.Do("click Later", "menu actionBarShareLbl", "click frenchButton", "menu actionBarShareLbl", "click englishButton");
             Assert.DoesNotContain("Update Required", screen);
             Assert.Empty(Device.SentIntents);
+        }
+
+        [Fact]
+        public void AServiceErrorLeavesTheAppRunning()
+        {
+            Assert.NotNull(Sample.Url);
+            Environment.SetEnvironmentVariable("GUIDELINES_URL", Sample.Url.Replace("/app/", "/none/"));
+            try
+            {
+                Device.Reset();
+                var screen = Launcher.Start();
+                Assert.IsType<MainActivity>(Device.Top);
+                Assert.DoesNotContain("Breast", screen);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("GUIDELINES_URL", Sample.Url);
+            }
         }
 
         [Fact]

@@ -26,6 +26,8 @@ namespace Guidelines.Tests
         public void SectionsByIdAndUnknownIdThrows()
         {
             Assert.Equal(205, jsonData.Section(105).OtherLanguageSectionId);
+            // The sample's section 103 has no HomeItems field.
+            Assert.Null(jsonData.Section(103).HomeItems);
             Assert.Equal("Qui doit passer un dépistage?", jsonData.Section(202).Header);
             Assert.Throws<KeyNotFoundException>(() => jsonData.Section(999));
         }
