@@ -32,8 +32,8 @@ namespace GuidelinesAndroid
 			this.parents = parents;
 			this.activity = activity;
 			this.language = language;
-			// Exact, case-sensitive match. Any other value gives 2.
-			this.lang = (language == "English") ? 1 : 2;
+			// Exact, case-sensitive match. Any other value gives French.
+			this.lang = (language == "English") ? (int)Language.English : (int)Language.French;
 			this.sectionHeader = header;
 		}
 			

@@ -41,7 +41,7 @@ namespace GuidelinesAndroid
 		private bool displayedUpdate = false;
 		int AppUpdateCheckValue = 1;
 
-		int lang = 1;
+		int lang = (int)Language.English;
 		IMenu menu;
 
 		List<Guidelines> guidelines = new List<Guidelines>();

@@ -81,9 +81,9 @@ namespace GuidelinesAndroid
 				}
 			}
 			ListAdapter = new PdfListAdapter (Activity, pdfs);
-			// Any lang other than 1 shows the French empty text. dialogOptions instead picks
-			// French only for 2.
-			SetEmptyText (lang == 1 ? GetText (Resource.String.noFavouritesEN) : GetText (Resource.String.noFavouritesFR));
+			// Any lang other than English shows the French empty text. dialogOptions instead picks
+			// French only for French itself.
+			SetEmptyText (lang == (int)Language.English ? GetText (Resource.String.noFavouritesEN) : GetText (Resource.String.noFavouritesFR));
 		}
 
 		public override void OnListItemClick (ListView l, View v, int position, long id)
@@ -119,7 +119,7 @@ namespace GuidelinesAndroid
 			string string3 = string.Empty;
 			string string4 = string.Empty;
 
-			if (lang == 2) {
+			if (lang == (int)Language.French) {
 				string1 = GetText (Resource.String.viewFR);
 				string2 = GetText (Resource.String.emailFR);
 				string3 = GetText (Resource.String.addFavouriteFR);
@@ -190,7 +190,7 @@ namespace GuidelinesAndroid
 				//Email as pdf
 				Intent emailIntent = new Intent (Intent.ActionSend);
 				emailIntent.SetType ("message/rfc822");
-				emailIntent.PutExtra (Intent.ExtraSubject, GetString (lang == 1 ? Resource.String.emailEmailSubjectEN : Resource.String.emailEmailSubjectFR));
+				emailIntent.PutExtra (Intent.ExtraSubject, GetString (lang == (int)Language.English ? Resource.String.emailEmailSubjectEN : Resource.String.emailEmailSubjectFR));
 				// Tries to attach a local copy. If that fails, the catch puts a link in the body
 				// instead.
 				try {
@@ -244,7 +244,7 @@ namespace GuidelinesAndroid
 				editor.PutString ("favourites", joined);
 				editor.Commit ();
 				//toast
-				Int32 message = lang == 1 ? Resource.String.toastNotFavouriteEN : Resource.String.toastNotFavouriteFR;
+				Int32 message = lang == (int)Language.English ? Resource.String.toastNotFavouriteEN : Resource.String.toastNotFavouriteFR;
 				Toast.MakeText (context, message, ToastLength.Short)
 				.Show();
 				break;

@@ -20,9 +20,9 @@ namespace GuidelinesAndroid
 
 		string title;
 		/// <summary>
-		/// Any value other than 1 gets the French strings.
+		/// Any value other than English gets the French strings.
 		/// </summary>
-		int language = 1;
+		int language = (int)Language.English;
 		string email;
 		string phoneNumber;
 
@@ -84,13 +84,13 @@ namespace GuidelinesAndroid
 			// Get the radio buttons
 			RadioButton radEmail = view.FindViewById <RadioButton>(Resource.Id.radEmail);
 			RadioButton radPhone = view.FindViewById <RadioButton>(Resource.Id.radPhone);
-			radEmail.Text = GetString(language == 1 ? Resource.String.missingInfoEmailEN : Resource.String.missingInfoEmailFR);
-			radPhone.Text = GetString(language == 1 ? Resource.String.missingInfoPhoneEN : Resource.String.missingInfoPhoneFR);
+			radEmail.Text = GetString(language == (int)Language.English ? Resource.String.missingInfoEmailEN : Resource.String.missingInfoEmailFR);
+			radPhone.Text = GetString(language == (int)Language.English ? Resource.String.missingInfoPhoneEN : Resource.String.missingInfoPhoneFR);
 			radPhone.SetTextColor(Android.Content.Res.ColorStateList.ValueOf(Android.Graphics.Color.Black));
 			radEmail.SetTextColor(Android.Content.Res.ColorStateList.ValueOf(Android.Graphics.Color.Black));
 			doneButton.Text = GetString(Resource.String.missingInfoNextStep);
 			// English uses the shared cancel string, while French uses the discard string.
-			discardButton.Text = GetString(language == 1 ? Resource.String.cancelEN : Resource.String.prefDiscard);
+			discardButton.Text = GetString(language == (int)Language.English ? Resource.String.cancelEN : Resource.String.prefDiscard);
 
 			doneButton.Click += delegate
 					{
@@ -99,7 +99,7 @@ namespace GuidelinesAndroid
 						{
 							Intent emailIntent = new Intent(Intent.ActionSend);
 							emailIntent.SetType("message/rfc822");
-							string subject = GetString(language == 1 ? Resource.String.missingInfoFeedbackTopicEN : Resource.String.missingInfoFeedbackTopicFR);
+							string subject = GetString(language == (int)Language.English ? Resource.String.missingInfoFeedbackTopicEN : Resource.String.missingInfoFeedbackTopicFR);
 							emailIntent.PutExtra(Intent.ExtraSubject, subject);
 							// ExtraEmail expects an array of addresses, even when there is only
 							// one.

@@ -59,12 +59,12 @@ namespace GuidelinesAndroid
 			section = jsonData.Section(sectionId);
 			guidelineId = section.GuidelineId;
 			language = section.Language;
-			// lang is 1 for English (case-insensitive) and 2 for anything else. Every resource
-			// choice below depends on it.
+			// lang is English for "English" (case-insensitive) and French for anything else. Every
+			// resource choice below depends on it.
 			if (string.Equals (language, "English", StringComparison.OrdinalIgnoreCase)){
-				lang = 1;
+				lang = (int)Language.English;
 			} else {
-				lang = 2;
+				lang = (int)Language.French;
 			}
 
 			title = section.SectionTitleTop;
@@ -132,7 +132,7 @@ namespace GuidelinesAndroid
 		/// </summary>
 		string[] dialogOptions(bool isFav){
 			string viewText, shareText, favourite, duplicate;
-			if (lang == 2) {
+			if (lang == (int)Language.French) {
 				viewText = GetText (Resource.String.view_document);
 				shareText = GetText (Resource.String.share_document);
 				favourite = GetText (Resource.String.add_to_favourites);
@@ -208,7 +208,7 @@ namespace GuidelinesAndroid
 			case 1:
 				Intent sendIntent = new Intent (Intent.ActionSend);
 				sendIntent.SetType ("message/rfc822");
-				sendIntent.PutExtra (Intent.ExtraSubject, GetString(lang == 1 ? Resource.String.sendType : Resource.String.sendType_fr));
+				sendIntent.PutExtra (Intent.ExtraSubject, GetString(lang == (int)Language.English ? Resource.String.sendType : Resource.String.sendType_fr));
 				try {
 					//store file in external memory
 					string path = System.IO.Path.Combine(Android.OS.Environment.ExternalStorageDirectory.AbsolutePath, pdfName);
@@ -251,12 +251,12 @@ namespace GuidelinesAndroid
 							favourites += "|" + favs[i];
 						}
 					}
-					toastText = lang == 1 ? Resource.String.removed : Resource.String.removed_fr;
+					toastText = lang == (int)Language.English ? Resource.String.removed : Resource.String.removed_fr;
 				} else {
 					// Appends with no duplicate check. The dialog only offers "add" when the title
 					// is not already present.
 					favourites += "|" + title;
-					toastText = lang == 1 ? Resource.String.added : Resource.String.added_fr;
+					toastText = lang == (int)Language.English ? Resource.String.added : Resource.String.added_fr;
 
 				}
 				editor.PutString("favourites",favourites);
@@ -282,9 +282,9 @@ namespace GuidelinesAndroid
 			// Titles are relabelled for the current language on each selection. This relies on
 			// OnCreateOptionsMenu having stored menu.
 			var home = menu.FindItem(Resource.Id.home_menu);
-			home.SetTitle(lang == 1 ? Resource.String.offline : Resource.String.offline_fr);
+			home.SetTitle(lang == (int)Language.English ? Resource.String.offline : Resource.String.offline_fr);
 			var share = menu.FindItem(Resource.Id.share_menu);
-			share.SetTitle(lang == 1 ? Resource.String.share_this : Resource.String.share_fr);
+			share.SetTitle(lang == (int)Language.English ? Resource.String.share_this : Resource.String.share_fr);
 			switch(item.ItemId){
 			case Android.Resource.Id.Home:
 				Finish();
@@ -300,11 +300,11 @@ namespace GuidelinesAndroid
 				Button btnFR = view.FindViewById<Button>(Resource.Id.frButton);
 				btnEN.Click += (sender, e) => {
 					dialog.Dismiss();
-					btnClicked(1);
+					btnClicked((int)Language.English);
 				};
 				btnFR.Click += (sender, e) => {
 					dialog.Dismiss();
-					btnClicked(2);
+					btnClicked((int)Language.French);
 				};
 				break;
 			case Resource.Id.share_menu:

@@ -19,8 +19,8 @@ namespace GuidelinesAndroid
 		public static int getStoredLang ()
 		{
 			var prefs = PreferenceManager.GetDefaultSharedPreferences(Android.App.Application.Context);
-			// Defaults to 1 when nothing has been stored. Callers treat 1 as English.
-			var lang = prefs.GetInt("lang", 1);
+			// Defaults to English when nothing has been stored.
+			var lang = prefs.GetInt("lang", (int)Language.English);
 			return lang;
 		}
 

@@ -51,7 +51,7 @@ namespace GuidelinesAndroid
 				titles.Add(homeItem.TabText);
 			}
 			fragments.Add(new favouritesFragment(this, lang));
-			titles.Add(GetString(lang == 1 ? Resource.String.favouritesTitle_eng : Resource.String.favouritesTitle_fr));
+			titles.Add(GetString(lang == (int)Language.English ? Resource.String.favouritesTitle_eng : Resource.String.favouritesTitle_fr));
 
 			ViewPager pager = FindViewById<ViewPager>(Resource.Id.pager);
 			pager.Adapter = new TabsAdapter(SupportFragmentManager, fragments, titles);
