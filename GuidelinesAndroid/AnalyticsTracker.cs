@@ -3,7 +3,7 @@ using Android.Content;
 
 namespace GuidelinesAndroid
 {
-	/// <summary>>
+	/// <summary>
 	/// The class contains code that builds and sends analytics data to Google Analytics
 	/// </summary>
 	public static class AnalyticsTracker

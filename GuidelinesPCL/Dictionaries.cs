@@ -360,8 +360,7 @@ namespace GuidelinesPCL
                 {
                     if (pair.Key == value)
                     {
-                        int v = pair.Value ?? 0;
-                        return v;
+                        return pair.Value ?? 0;
                     }
                 }
                 return 0;
@@ -372,8 +371,7 @@ namespace GuidelinesPCL
                 {
                     if (pair.Key == value)
                     {
-                        int v = pair.Value ?? 0;
-                        return v;
+                        return pair.Value ?? 0;
                     }
                 }
                 return 0;
@@ -593,9 +591,8 @@ namespace GuidelinesPCL
         }
 
         /// <summary>
-        /// Returns null when the title is in neither table, because the method does not call
-        /// TryGetValue in that case... correction: it returns the empty string it started with.
-        /// English is checked before French.
+        /// Returns an empty string when the title is in neither table. English is checked before
+        /// French.
         /// </summary>
         public static string getPdfFile(string key)
         {

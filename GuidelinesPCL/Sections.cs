@@ -149,8 +149,8 @@ namespace GuidelinesPCL
         }
 
         /// <summary>
-        /// jsonData.parseJson reads Count on this list directly, so a section without HomeItems in
-        /// the JSON throws during parsing.
+        /// Null when the section's JSON has no HomeItems; jsonData.parseJson then registers no home
+        /// items for it.
         /// </summary>
         [JsonProperty("HomeItems")]
         public List<HomeItem> HomeItems
