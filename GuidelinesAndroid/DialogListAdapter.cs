@@ -22,8 +22,7 @@ namespace GuidelinesAndroid
 		{
 			this.context = context;
 			this.item= item;
-			var optionsList = new List<string>(options);
-			this.items = optionsList;
+			this.items = new List<string>(options);
 		}
 
 		public override long GetItemId(int position)

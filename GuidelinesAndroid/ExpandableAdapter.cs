@@ -35,8 +35,7 @@ namespace GuidelinesAndroid
 			// children must be non-null even for groups without children, because GetChildrenCount
 			// also reads Count.
 			List<ExpandableChild> children = items [groupPosition].children;
-			var child = children [childPosition];
-			return child;
+			return children [childPosition];
 		}
 
 		public override long GetChildId (int groupPosition, int childPosition)
@@ -46,8 +45,7 @@ namespace GuidelinesAndroid
 
 		public override int GetChildrenCount (int groupPosition)
 		{
-			var count = items [groupPosition].children.Count;
-			return count;
+			return items [groupPosition].children.Count;
 		}
 
 		public override View GetChildView (int groupPosition, int childPosition, bool isLastChild, View convertView, ViewGroup parent)
@@ -76,8 +74,7 @@ namespace GuidelinesAndroid
 		/// </summary>
 		public override bool IsChildSelectable (int groupPosition, int childPosition)
 		{
-			var selectable = items [groupPosition].children [childPosition].selectable;
-			return selectable;
+			return items [groupPosition].children [childPosition].selectable;
 		}
 
 
@@ -100,8 +97,7 @@ namespace GuidelinesAndroid
 
 		public override Java.Lang.Object GetGroup (int groupPosition)
 		{
-			var group = items [groupPosition];
-			return group;
+			return items [groupPosition];
 
 		}
 

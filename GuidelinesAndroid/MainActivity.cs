@@ -87,8 +87,7 @@ namespace GuidelinesAndroid
 
             lv.ItemClick += (sender, e) =>
             {
-				HomeScreenAdapter adapter = guidelinesAdapter;
-				Guidelines g = (Guidelines)adapter.getItemFromList(e.Position);
+				Guidelines g = guidelinesAdapter.getItemFromList(e.Position);
                 Intent resultIntent = new Intent(this, typeof(tabbedActivity));
 
 				resultIntent.PutExtra("language", lang == (int)Language.English ? "English" : "French");
@@ -145,7 +144,7 @@ namespace GuidelinesAndroid
 					AlertDialog dialog = builderSingle.Create();
 					dialog.SetTitle("Update Required");
 					dialog.SetMessage("An Update is required to display additional content for this app.");
-					dialog.SetButton("Update", (s, EventLog) =>
+					dialog.SetButton("Update", (s, args) =>
 					{
 						string appPackageName = this.PackageName;
 						Intent intent = new Intent(Intent.ActionView);
@@ -164,7 +163,7 @@ namespace GuidelinesAndroid
 						}
 
 					});
-					dialog.SetButton2("Later", (s, EventLog) =>
+					dialog.SetButton2("Later", (s, args) =>
 					{
 						dialog.Hide();
 					});
@@ -217,8 +216,7 @@ namespace GuidelinesAndroid
 			try
 			{
 				HttpClient client = new HttpClient();
-				Task<string> response = client.GetStringAsync(this.url);
-				string contents = await response;
+				string contents = await client.GetStringAsync(this.url);
 				await parseJson(contents);
 			}
 			catch (Exception e)
@@ -296,7 +294,7 @@ namespace GuidelinesAndroid
                     };
                     break;
                 case Resource.Id.actionBarShare:
-					string mail = jsonData.shareEmail((int)lang);
+					string mail = jsonData.shareEmail(lang);
 					// Only a mailto: link is turned into a share intent; any other value from
 					// shareEmail does nothing.
 					if (mail.Length > 0 && mail.StartsWith("mailto:"))
@@ -377,8 +375,7 @@ namespace GuidelinesAndroid
 
             // The stored language overrides the value restored from the saved instance state,
             // since OnResume runs after OnRestoreInstanceState.
-            int _lang = storedPreferences.getStoredLang();
-            this.refreshContent(_lang);
+            this.refreshContent(storedPreferences.getStoredLang());
 
             base.OnResume();
         }

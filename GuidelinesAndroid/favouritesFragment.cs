@@ -114,29 +114,29 @@ namespace GuidelinesAndroid
 		private string[] dialogOptions(Boolean isFav)
 		{
 			//The display options are : view, email, save/unsave favourite, and cancel
-			string string1 = string.Empty;
-			string string2 = string.Empty;
-			string string3 = string.Empty;
-			string string4 = string.Empty;
+			string viewText = string.Empty;
+			string emailText = string.Empty;
+			string favouriteText = string.Empty;
+			string cancelText = string.Empty;
 
 			if (lang == (int)Language.French) {
-				string1 = GetText (Resource.String.viewFR);
-				string2 = GetText (Resource.String.emailFR);
-				string3 = GetText (Resource.String.addFavouriteFR);
-				string4 = GetText (Resource.String.cancelFR);
+				viewText = GetText (Resource.String.viewFR);
+				emailText = GetText (Resource.String.emailFR);
+				favouriteText = GetText (Resource.String.addFavouriteFR);
+				cancelText = GetText (Resource.String.cancelFR);
 				if (isFav) {
-					string3 = GetText (Resource.String.removeFavouriteFR);
+					favouriteText = GetText (Resource.String.removeFavouriteFR);
 				}
 			} else {
-				string1 = GetText (Resource.String.viewEN);
-				string2 = GetText (Resource.String.emailEN);
-				string3 = GetText (Resource.String.addFavouriteEN);
-				string4 = GetText (Resource.String.cancelEN);
+				viewText = GetText (Resource.String.viewEN);
+				emailText = GetText (Resource.String.emailEN);
+				favouriteText = GetText (Resource.String.addFavouriteEN);
+				cancelText = GetText (Resource.String.cancelEN);
 				if (isFav) {
-					string3 = GetText (Resource.String.removeFavouriteEN);
+					favouriteText = GetText (Resource.String.removeFavouriteEN);
 				}
 			}
-			string[] strArray = { string1, string2, string3, string4 };
+			string[] strArray = { viewText, emailText, favouriteText, cancelText };
 			return strArray;
 		}
 
@@ -230,7 +230,7 @@ namespace GuidelinesAndroid
 				var favouritesSplit = favourites.Split ('|');
 				// Removes every entry matching the title, so duplicates go too. Empty parts go as
 				// well, since each kept title gets its own leading '|' below.
-				var filteredList = favouritesSplit.Where(x => x.ToString() != pdfTitle && x != string.Empty).ToArray();
+				var filteredList = favouritesSplit.Where(x => x != pdfTitle && x != string.Empty).ToArray();
 				string joined = string.Empty;
 				for (int i = 0; i < filteredList.Length; i++) {
 					// For example, "a" and "b" join to "|a|b". The parts are read back by

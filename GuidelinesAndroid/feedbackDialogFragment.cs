@@ -63,11 +63,11 @@ namespace GuidelinesAndroid
 
 		public override Dialog OnCreateDialog(Bundle savedInstanceState)
 		{
-			Dialog frag = base.OnCreateDialog(savedInstanceState);
+			Dialog dialog = base.OnCreateDialog(savedInstanceState);
 			// Must run before the dialog's content is shown. Window features can't be requested
 			// after the content is set.
-			frag.Window.RequestFeature(WindowFeatures.NoTitle);
-			return frag;
+			dialog.Window.RequestFeature(WindowFeatures.NoTitle);
+			return dialog;
 		}
 
 		public override View OnCreateView(LayoutInflater inflater, ViewGroup container,

@@ -85,8 +85,8 @@ namespace GuidelinesAndroid
 			lv = new ListView(ApplicationContext);
 			lv.Adapter = new PdfListAdapter(this, pdfList);
 			lv.ItemClick += delegate (object sender, AdapterView.ItemClickEventArgs e){
-				var a = (PdfListAdapter)lv.Adapter;
-				GuidelinesPCL.Questions1 pdfItem = a.getItem(e.Position);
+				var adapter = (PdfListAdapter)lv.Adapter;
+				GuidelinesPCL.Questions1 pdfItem = adapter.getItem(e.Position);
 				string title;
 				int type = pdfItem.TypeId;
 				// Only entries of type 3 and 4 open the action dialog. Other types ignore the tap.
@@ -160,8 +160,8 @@ namespace GuidelinesAndroid
 		//menu on item clicked
 		void onItemClicked(object sender, AdapterView.ItemClickEventArgs e){
 			ListView listView = sender as ListView;
-			var a = (DialogListAdapter)listView.Adapter;
-			Questions1 pdfItem = a.getItem(e.Position);
+			var adapter = (DialogListAdapter)listView.Adapter;
+			Questions1 pdfItem = adapter.getItem(e.Position);
 
 			string pdfName = pdfItem.Filename;
 

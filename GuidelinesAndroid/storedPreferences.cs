@@ -20,16 +20,14 @@ namespace GuidelinesAndroid
 		{
 			var prefs = PreferenceManager.GetDefaultSharedPreferences(Android.App.Application.Context);
 			// Defaults to English when nothing has been stored.
-			var lang = prefs.GetInt("lang", (int)Language.English);
-			return lang;
+			return prefs.GetInt("lang", (int)Language.English);
 		}
 
 		public static string getStoredJson (string json)
 		{
 			var prefs = PreferenceManager.GetDefaultSharedPreferences(Android.App.Application.Context);
 			// The passed json is returned only when no "guidelines" value has been saved yet.
-			var storedJson = prefs.GetString ("guidelines", json);
-			return storedJson;
+			return prefs.GetString ("guidelines", json);
 		}
 
 		public static void updateStoredJson (string json)

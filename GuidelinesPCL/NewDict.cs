@@ -27,14 +27,12 @@ namespace GuidelinesPCL
         {
             // Matching ignores case under the current culture, so "EN" and "en" select the same
             // guidelines.
-            var list = guidelines.Where(l => string.Equals(l.Language, language, StringComparison.CurrentCultureIgnoreCase)).ToList();
-            return list;
+            return guidelines.Where(l => string.Equals(l.Language, language, StringComparison.CurrentCultureIgnoreCase)).ToList();
         }
         public static Guidelines Guideline(int id)
         {
             // Returns null when no guideline has this id.
-            var guideline = guidelines.Where(i => i.GuidelineId == id).FirstOrDefault();
-            return guideline;
+            return guidelines.Where(i => i.GuidelineId == id).FirstOrDefault();
         }
 
         public static void addSections(int sectionId, Sections section)
@@ -55,15 +53,13 @@ namespace GuidelinesPCL
 
         public static List<Sections> getSections(int sectionId)
         {
-            var list = new List<Sections>();
-            return list;
+            return new List<Sections>();
         }
 
         public static Sections Section(int sectionId)
         {
             // Throws KeyNotFoundException for an unknown id instead of returning null.
-            var sections = _sections[sectionId];
-            return sections;
+            return _sections[sectionId];
         }
 
         public static void setHomeItems(int guidelineId, List<HomeItem> items)
@@ -75,15 +71,13 @@ namespace GuidelinesPCL
         }
         public static List<HomeItem> HomeItems(int guidelineId)
         {
-            var list = homeItemsDic[guidelineId];
-            return list;
+            return homeItemsDic[guidelineId];
         }
         public static HomeItem HomeItem(int guidelineId, int index)
         {
             var list = homeItemsDic[guidelineId];
             // index must be in range for the sorted list, otherwise this throws.
-            var item = list[index];
-            return item;
+            return list[index];
         }
 
         public static void setMenuItems(int guidelineId, List<MenuItem> items)
@@ -92,8 +86,7 @@ namespace GuidelinesPCL
         }
         public static List<MenuItem> MenuItems(int guidelineId)
         {
-            var items = menuItems[guidelineId];
-            return items;
+            return menuItems[guidelineId];
         }
 
         public static string Pdf(string name)

@@ -77,13 +77,11 @@ namespace GuidelinesPCL
         }
         public static List<Guidelines> Guidelines(string language)
         {
-            var list = guidelines.Where(l => string.Equals(l.Language, language, StringComparison.CurrentCultureIgnoreCase)).ToList();
-            return list;
+            return guidelines.Where(l => string.Equals(l.Language, language, StringComparison.CurrentCultureIgnoreCase)).ToList();
         }
         public static Guidelines Guideline(int id)
         {
-            var guideline = guidelines.Where(i => i.GuidelineId == id).FirstOrDefault();
-            return guideline;
+            return guidelines.Where(i => i.GuidelineId == id).FirstOrDefault();
         }
 
         public static void addSections(int sectionId, Sections section)
@@ -120,14 +118,12 @@ namespace GuidelinesPCL
 
         public static List<Sections> getSections(int sectionId)
         {
-            var list = new List<Sections>();
-            return list;
+            return new List<Sections>();
         }
 
         public static Sections Section(int sectionId)
         {
-            var sections = _sections[sectionId];
-            return sections;
+            return _sections[sectionId];
         }
 
         public static void setHomeItems(int guidelineId, List<HomeItem> items)
@@ -137,14 +133,12 @@ namespace GuidelinesPCL
         }
         public static List<HomeItem> HomeItems(int guidelineId)
         {
-            var list = homeItemsDic[guidelineId];
-            return list;
+            return homeItemsDic[guidelineId];
         }
         public static HomeItem HomeItem(int guidelineId, int index)
         {
             var list = homeItemsDic[guidelineId];
-            var item = list[index];
-            return item;
+            return list[index];
         }
 
         public static void setMenuItems(int guidelineId, List<MenuItem> items)
@@ -153,8 +147,7 @@ namespace GuidelinesPCL
         }
         public static List<MenuItem> MenuItems(int guidelineId)
         {
-            var items = menuItems[guidelineId];
-            return items;
+            return menuItems[guidelineId];
         }
 
         public static string Pdf(string name)
