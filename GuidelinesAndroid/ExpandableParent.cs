@@ -14,7 +14,7 @@ namespace GuidelinesAndroid
 		public string header { get; set; }
 		public string subHeader { get; set; }
 		public bool hasChildren { get; set; }
-		public int linktoSectionId { get; set; }
+		public int linkToSectionId { get; set; }
 		public int? otherLangId { get; set; }
 		public List<ExpandableChild> children { get; set; }
 	}
